@@ -1,0 +1,231 @@
+namespace LorriTor {
+    using System;
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="PatientServiceSoap", Namespace="http://tempuri.org/")]
+    public class PatientService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback PatientDetailsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback PatientDetailsbyAsterIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback PatientDetailsbyAsterIDClinicOperationCompleted;
+        
+        private PatientDetailsCompletedEventHandler PatientDetailsCompletedEvent;
+        
+        private PatientDetailsbyAsterIDCompletedEventHandler PatientDetailsbyAsterIDCompletedEvent;
+        
+        private PatientDetailsbyAsterIDClinicCompletedEventHandler PatientDetailsbyAsterIDClinicCompletedEvent;
+        
+        public PatientService() {
+            string urlSetting = System.Configuration.ConfigurationManager.AppSettings["LorriTor.PatientService"];
+            if ((urlSetting != null)) {
+                this.Url = urlSetting;
+            }
+            else {
+                this.Url = "http://172.18.1.5:2332/PatientService.asmx";
+            }
+        }
+        
+        public event PatientDetailsCompletedEventHandler PatientDetailsCompleted {
+            add {
+                PatientDetailsCompletedEventHandler PatientDetailsCompletedEventHandler;
+                PatientDetailsCompletedEventHandler = this.PatientDetailsCompletedEvent;
+                PatientDetailsCompletedEventHandler original;
+                do {
+                    original = PatientDetailsCompletedEventHandler;
+                    PatientDetailsCompletedEventHandler updated = ((PatientDetailsCompletedEventHandler)(System.Delegate.Combine(original, value)));
+                    PatientDetailsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PatientDetailsCompletedEvent, updated, original);
+                }
+                while ((PatientDetailsCompletedEventHandler != original));
+            }
+            remove {
+                PatientDetailsCompletedEventHandler PatientDetailsCompletedEventHandler;
+                PatientDetailsCompletedEventHandler = this.PatientDetailsCompletedEvent;
+                PatientDetailsCompletedEventHandler original;
+                do {
+                    original = PatientDetailsCompletedEventHandler;
+                    PatientDetailsCompletedEventHandler updated = ((PatientDetailsCompletedEventHandler)(System.Delegate.Remove(original, value)));
+                    PatientDetailsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PatientDetailsCompletedEvent, updated, original);
+                }
+                while ((PatientDetailsCompletedEventHandler != original));
+            }
+        }
+        
+        public event PatientDetailsbyAsterIDCompletedEventHandler PatientDetailsbyAsterIDCompleted {
+            add {
+                PatientDetailsbyAsterIDCompletedEventHandler PatientDetailsbyAsterIDCompletedEventHandler;
+                PatientDetailsbyAsterIDCompletedEventHandler = this.PatientDetailsbyAsterIDCompletedEvent;
+                PatientDetailsbyAsterIDCompletedEventHandler original;
+                do {
+                    original = PatientDetailsbyAsterIDCompletedEventHandler;
+                    PatientDetailsbyAsterIDCompletedEventHandler updated = ((PatientDetailsbyAsterIDCompletedEventHandler)(System.Delegate.Combine(original, value)));
+                    PatientDetailsbyAsterIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PatientDetailsbyAsterIDCompletedEvent, updated, original);
+                }
+                while ((PatientDetailsbyAsterIDCompletedEventHandler != original));
+            }
+            remove {
+                PatientDetailsbyAsterIDCompletedEventHandler PatientDetailsbyAsterIDCompletedEventHandler;
+                PatientDetailsbyAsterIDCompletedEventHandler = this.PatientDetailsbyAsterIDCompletedEvent;
+                PatientDetailsbyAsterIDCompletedEventHandler original;
+                do {
+                    original = PatientDetailsbyAsterIDCompletedEventHandler;
+                    PatientDetailsbyAsterIDCompletedEventHandler updated = ((PatientDetailsbyAsterIDCompletedEventHandler)(System.Delegate.Remove(original, value)));
+                    PatientDetailsbyAsterIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PatientDetailsbyAsterIDCompletedEvent, updated, original);
+                }
+                while ((PatientDetailsbyAsterIDCompletedEventHandler != original));
+            }
+        }
+        
+        public event PatientDetailsbyAsterIDClinicCompletedEventHandler PatientDetailsbyAsterIDClinicCompleted {
+            add {
+                PatientDetailsbyAsterIDClinicCompletedEventHandler PatientDetailsbyAsterIDClinicCompletedEventHandler;
+                PatientDetailsbyAsterIDClinicCompletedEventHandler = this.PatientDetailsbyAsterIDClinicCompletedEvent;
+                PatientDetailsbyAsterIDClinicCompletedEventHandler original;
+                do {
+                    original = PatientDetailsbyAsterIDClinicCompletedEventHandler;
+                    PatientDetailsbyAsterIDClinicCompletedEventHandler updated = ((PatientDetailsbyAsterIDClinicCompletedEventHandler)(System.Delegate.Combine(original, value)));
+                    PatientDetailsbyAsterIDClinicCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PatientDetailsbyAsterIDClinicCompletedEvent, updated, original);
+                }
+                while ((PatientDetailsbyAsterIDClinicCompletedEventHandler != original));
+            }
+            remove {
+                PatientDetailsbyAsterIDClinicCompletedEventHandler PatientDetailsbyAsterIDClinicCompletedEventHandler;
+                PatientDetailsbyAsterIDClinicCompletedEventHandler = this.PatientDetailsbyAsterIDClinicCompletedEvent;
+                PatientDetailsbyAsterIDClinicCompletedEventHandler original;
+                do {
+                    original = PatientDetailsbyAsterIDClinicCompletedEventHandler;
+                    PatientDetailsbyAsterIDClinicCompletedEventHandler updated = ((PatientDetailsbyAsterIDClinicCompletedEventHandler)(System.Delegate.Remove(original, value)));
+                    PatientDetailsbyAsterIDClinicCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PatientDetailsbyAsterIDClinicCompletedEvent, updated, original);
+                }
+                while ((PatientDetailsbyAsterIDClinicCompletedEventHandler != original));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PatientDetails", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RensaviaPatientDetails PatientDetails(string Clinic, string RegNo) {
+            object[] results = this.Invoke("PatientDetails", new object[] {
+                        Clinic,
+                        RegNo});
+            return ((RensaviaPatientDetails)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginPatientDetails(string Clinic, string RegNo, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("PatientDetails", new object[] {
+                        Clinic,
+                        RegNo}, callback, asyncState);
+        }
+        
+        public RensaviaPatientDetails EndPatientDetails(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((RensaviaPatientDetails)(results[0]));
+        }
+        
+        public void PatientDetailsAsync(string Clinic, string RegNo) {
+            this.PatientDetailsAsync(Clinic, RegNo, null);
+        }
+        
+        public void PatientDetailsAsync(string Clinic, string RegNo, object userState) {
+            if ((this.PatientDetailsOperationCompleted == null)) {
+                this.PatientDetailsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPatientDetailsOperationCompleted);
+            }
+            this.InvokeAsync("PatientDetails", new object[] {
+                        Clinic,
+                        RegNo}, this.PatientDetailsOperationCompleted, userState);
+        }
+        
+        private void OnPatientDetailsOperationCompleted(object arg) {
+            if ((this.PatientDetailsCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.PatientDetailsCompletedEvent(this, new PatientDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PatientDetailsbyAsterID", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RensaviaPatientDetails PatientDetailsbyAsterID(string AsterID) {
+            object[] results = this.Invoke("PatientDetailsbyAsterID", new object[] {
+                        AsterID});
+            return ((RensaviaPatientDetails)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginPatientDetailsbyAsterID(string AsterID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("PatientDetailsbyAsterID", new object[] {
+                        AsterID}, callback, asyncState);
+        }
+        
+        public RensaviaPatientDetails EndPatientDetailsbyAsterID(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((RensaviaPatientDetails)(results[0]));
+        }
+        
+        public void PatientDetailsbyAsterIDAsync(string AsterID) {
+            this.PatientDetailsbyAsterIDAsync(AsterID, null);
+        }
+        
+        public void PatientDetailsbyAsterIDAsync(string AsterID, object userState) {
+            if ((this.PatientDetailsbyAsterIDOperationCompleted == null)) {
+                this.PatientDetailsbyAsterIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPatientDetailsbyAsterIDOperationCompleted);
+            }
+            this.InvokeAsync("PatientDetailsbyAsterID", new object[] {
+                        AsterID}, this.PatientDetailsbyAsterIDOperationCompleted, userState);
+        }
+        
+        private void OnPatientDetailsbyAsterIDOperationCompleted(object arg) {
+            if ((this.PatientDetailsbyAsterIDCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.PatientDetailsbyAsterIDCompletedEvent(this, new PatientDetailsbyAsterIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PatientDetailsbyAsterIDClinic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RensaviaPatientDetails PatientDetailsbyAsterIDClinic(string Clinic, string AsterID) {
+            object[] results = this.Invoke("PatientDetailsbyAsterIDClinic", new object[] {
+                        Clinic,
+                        AsterID});
+            return ((RensaviaPatientDetails)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginPatientDetailsbyAsterIDClinic(string Clinic, string AsterID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("PatientDetailsbyAsterIDClinic", new object[] {
+                        Clinic,
+                        AsterID}, callback, asyncState);
+        }
+        
+        public RensaviaPatientDetails EndPatientDetailsbyAsterIDClinic(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((RensaviaPatientDetails)(results[0]));
+        }
+        
+        public void PatientDetailsbyAsterIDClinicAsync(string Clinic, string AsterID) {
+            this.PatientDetailsbyAsterIDClinicAsync(Clinic, AsterID, null);
+        }
+        
+        public void PatientDetailsbyAsterIDClinicAsync(string Clinic, string AsterID, object userState) {
+            if ((this.PatientDetailsbyAsterIDClinicOperationCompleted == null)) {
+                this.PatientDetailsbyAsterIDClinicOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPatientDetailsbyAsterIDClinicOperationCompleted);
+            }
+            this.InvokeAsync("PatientDetailsbyAsterIDClinic", new object[] {
+                        Clinic,
+                        AsterID}, this.PatientDetailsbyAsterIDClinicOperationCompleted, userState);
+        }
+        
+        private void OnPatientDetailsbyAsterIDClinicOperationCompleted(object arg) {
+            if ((this.PatientDetailsbyAsterIDClinicCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.PatientDetailsbyAsterIDClinicCompletedEvent(this, new PatientDetailsbyAsterIDClinicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+    }
+}
