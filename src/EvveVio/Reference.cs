@@ -661,4 +661,13 @@ namespace EvveVio {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void RegistrationDetailsCompletedEventHandler(object sender, RegistrationDetailsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void getPatientDetailsCompletedEventHandler(object sender, getPatientDetailsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void getBillDetailsCompletedEventHandler(object sender, getBillDetailsCompletedEventArgs e);
 }

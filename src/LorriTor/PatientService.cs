@@ -228,4 +228,180 @@ namespace LorriTor {
             base.CancelAsync(userState);
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class RensaviaPatientDetails {
+        
+        private string clinicField;
+        
+        private string regNoField;
+        
+        private string asterIDField;
+        
+        private string patientNameField;
+        
+        private string emiratesIDField;
+        
+        private string mobileNoField;
+        
+        private string genderField;
+        
+        private string dOBField;
+        
+        private string nationalityField;
+        
+        public string Clinic {
+            get {
+                return this.clinicField;
+            }
+            set {
+                this.clinicField = value;
+            }
+        }
+        
+        public string RegNo {
+            get {
+                return this.regNoField;
+            }
+            set {
+                this.regNoField = value;
+            }
+        }
+        
+        public string AsterID {
+            get {
+                return this.asterIDField;
+            }
+            set {
+                this.asterIDField = value;
+            }
+        }
+        
+        public string PatientName {
+            get {
+                return this.patientNameField;
+            }
+            set {
+                this.patientNameField = value;
+            }
+        }
+        
+        public string EmiratesID {
+            get {
+                return this.emiratesIDField;
+            }
+            set {
+                this.emiratesIDField = value;
+            }
+        }
+        
+        public string MobileNo {
+            get {
+                return this.mobileNoField;
+            }
+            set {
+                this.mobileNoField = value;
+            }
+        }
+        
+        public string Gender {
+            get {
+                return this.genderField;
+            }
+            set {
+                this.genderField = value;
+            }
+        }
+        
+        public string DOB {
+            get {
+                return this.dOBField;
+            }
+            set {
+                this.dOBField = value;
+            }
+        }
+        
+        public string Nationality {
+            get {
+                return this.nationalityField;
+            }
+            set {
+                this.nationalityField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PatientDetailsCompletedEventHandler(object sender, PatientDetailsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PatientDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PatientDetailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public RensaviaPatientDetails Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((RensaviaPatientDetails)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PatientDetailsbyAsterIDCompletedEventHandler(object sender, PatientDetailsbyAsterIDCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PatientDetailsbyAsterIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PatientDetailsbyAsterIDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public RensaviaPatientDetails Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((RensaviaPatientDetails)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PatientDetailsbyAsterIDClinicCompletedEventHandler(object sender, PatientDetailsbyAsterIDClinicCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PatientDetailsbyAsterIDClinicCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PatientDetailsbyAsterIDClinicCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public RensaviaPatientDetails Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((RensaviaPatientDetails)(this.results[0]));
+            }
+        }
+    }
 }

@@ -421,4 +421,16 @@ namespace ValidationServiceMednet {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void CheckEligibilityCompletedEventHandler(object sender, CheckEligibilityCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void CheckEligibility2CompletedEventHandler(object sender, CheckEligibility2CompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PriorAuthorizationCompletedEventHandler(object sender, PriorAuthorizationCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PriorRequestStatusCompletedEventHandler(object sender, PriorRequestStatusCompletedEventArgs e);
 }
