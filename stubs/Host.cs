@@ -78,6 +78,9 @@ namespace Stubs {
 
         public override string GetHttpVerbName() { return method; }
         public override string GetUriPath() { return path; }
+        public override string GetFilePath() { return path; }
+        public override string GetFilePathTranslated() { return MapPath(path); }
+        public override string GetPathInfo() { return ""; }
         public override string MapPath(string virtualPath) {
             return Path.Combine(HttpRuntime.AppDomainAppPath, virtualPath.TrimStart('/').Replace('/', Path.DirectorySeparatorChar));
         }
