@@ -18,36 +18,32 @@ namespace ClinicServiceClients.Tests {
             return Encoding.UTF8.GetBytes("<Request><MemberID>" + member + "</MemberID><Date>" + date + "</Date></Request>");
         }
 
-        static XElement Xml(byte[] bytes) {
-            return XElement.Parse(Encoding.UTF8.GetString(bytes));
-        }
-
         [Fact]
         public void CheckEligibilityAnswersForTheMemberAndDateAsked() {
-            XElement answer = Xml(client.CheckEligibility(Login, Password, Request("MN-2001", "2026-06-01")));
+            XElement answer = Xml.Of(client.CheckEligibility(Login, Password, Request("MN-2001", "2026-06-01")));
             Assert.Equal("Hassan Ali", (string)answer.Attribute("Name"));
             Assert.True((bool)answer.Attribute("Eligible"));
-            Assert.False((bool)Xml(client.CheckEligibility(Login, Password, Request("MN-2001", "2026-02-01"))).Attribute("Eligible"));
+            Assert.False((bool)Xml.Of(client.CheckEligibility(Login, Password, Request("MN-2001", "2026-02-01"))).Attribute("Eligible"));
         }
 
         [Fact]
         public void CheckEligibility2TellsALapsedMemberFromAnUnknownOne() {
             byte[] errors = null, response = null;
             Assert.Equal(0, client.CheckEligibility2(Login, Password, Request("MN-1002", "2026-06-01"), ref errors, ref response));
-            Assert.False((bool)Xml(response).Attribute("Eligible"));
+            Assert.False((bool)Xml.Of(response).Attribute("Eligible"));
             Assert.Null(errors);
 
             Assert.Equal(-2, client.CheckEligibility2(Login, Password, Request("MN-9999", "2026-06-01"), ref errors, ref response));
-            Assert.Contains("MN-9999", (string)Xml(errors).Element("Error").Attribute("Message"));
+            Assert.Contains("MN-9999", (string)Xml.Of(errors).Element("Error").Attribute("Message"));
             Assert.Null(response);
         }
 
         [Fact]
         public void APriorAuthorizationIsKeptAndItsStatusAnswered() {
-            XElement authorization = Xml(client.PriorAuthorization(Login, Password, Request("MN-1001", "2026-05-05")));
+            XElement authorization = Xml.Of(client.PriorAuthorization(Login, Password, Request("MN-1001", "2026-05-05")));
             Assert.Equal("Approved", (string)authorization.Attribute("Status"));
             string id = (string)authorization.Attribute("ID");
-            XElement status = Xml(client.PriorRequestStatus(Login, Password, Encoding.UTF8.GetBytes("<Request><AuthorizationID>" + id + "</AuthorizationID></Request>")));
+            XElement status = Xml.Of(client.PriorRequestStatus(Login, Password, Encoding.UTF8.GetBytes("<Request><AuthorizationID>" + id + "</AuthorizationID></Request>")));
             Assert.Equal(id, (string)status.Attribute("ID"));
             Assert.Equal("MN-1001", (string)status.Attribute("MemberID"));
             Assert.Equal("Approved", (string)status.Attribute("Status"));
@@ -55,14 +51,14 @@ namespace ClinicServiceClients.Tests {
 
         [Fact]
         public void AWrongPasswordGetsAnError() {
-            XElement answer = Xml(client.CheckEligibility(Login, "wrong", Request("MN-1001", "2026-06-01")));
+            XElement answer = Xml.Of(client.CheckEligibility(Login, "wrong", Request("MN-1001", "2026-06-01")));
             Assert.Equal("Error", answer.Name.LocalName);
             Assert.Equal(-1, (int)answer.Attribute("Code"));
         }
 
         [Fact]
         public void AnUnknownAuthorizationIdGetsAnError() {
-            XElement answer = Xml(client.PriorRequestStatus(Login, Password, Encoding.UTF8.GetBytes("<Request><AuthorizationID>PA-0</AuthorizationID></Request>")));
+            XElement answer = Xml.Of(client.PriorRequestStatus(Login, Password, Encoding.UTF8.GetBytes("<Request><AuthorizationID>PA-0</AuthorizationID></Request>")));
             Assert.Equal(-3, (int)answer.Attribute("Code"));
         }
 
@@ -74,7 +70,7 @@ namespace ClinicServiceClients.Tests {
             client.CheckEligibility2Async(Login, Password, Request("MN-1001", "2026-06-01"), null, null);
             Assert.True(done.WaitOne(30000));
             Assert.Equal(0, completed.Result);
-            Assert.True((bool)Xml(completed.XMLEligResponseContent).Attribute("Eligible"));
+            Assert.True((bool)Xml.Of(completed.XMLEligResponseContent).Attribute("Eligible"));
         }
     }
 }

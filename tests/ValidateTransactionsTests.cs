@@ -97,6 +97,18 @@ namespace ClinicServiceClients.Tests {
         }
 
         [Fact]
+        public void BeginAndEndDownloadTransactionFileGiveItsOutValues() {
+            string name = Upload("Claim.Submission"), found, errorMessage, fileName;
+            client.SearchTransactions(Login, Password, 1, "", "", -1, -1, name, "", "", -1, -1, out found, out errorMessage);
+            string id = (string)File(found, name).Attribute("FileID");
+            IAsyncResult pending = client.BeginDownloadTransactionFile(Login, Password, id, null, null);
+            byte[] file;
+            Assert.Equal(0, client.EndDownloadTransactionFile(pending, out fileName, out file, out errorMessage));
+            Assert.Equal(name, fileName);
+            Assert.Contains(name, Encoding.UTF8.GetString(file));
+        }
+
+        [Fact]
         public void UploadTransactionAsyncRaisesUploadTransactionCompleted() {
             UploadTransactionCompletedEventArgs completed = null;
             ManualResetEvent done = new ManualResetEvent(false);
