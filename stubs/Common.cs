@@ -1,4 +1,4 @@
-// Helpers shared by the stand-ins: the account of the stubs' config (Web.config), their data files, XML as bytes.
+// Helpers shared by the stand-ins: the account of the stubs' config (Web.config), their data files, error answers, XML as bytes.
 namespace Stubs {
     using System.IO;
     using System.Text;
@@ -26,6 +26,11 @@ namespace Stubs {
                 XmlRootAttribute rootElement = new XmlRootAttribute(root) { Namespace = "http://tempuri.org/" };
                 return (T)new XmlSerializer(typeof(T), rootElement).Deserialize(file);
             }
+        }
+
+        // An error answer of the stand-ins: <Error Code="-2" Message="..." />.
+        public static XElement Error(int code, string message) {
+            return new XElement("Error", new XAttribute("Code", code), new XAttribute("Message", message));
         }
 
         public static byte[] Bytes(XElement xml) {

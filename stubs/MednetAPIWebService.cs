@@ -89,7 +89,7 @@ namespace Stubs {
             lock (Authorizations) {
                 authorization = Authorizations.Find(a => (string)a.Attribute("ID") == id);
             }
-            return Stand.Bytes(authorization ?? Error(-3, "Unknown authorization id " + id + "."));
+            return Stand.Bytes(authorization ?? Stand.Error(-3, "Unknown authorization id " + id + "."));
         }
 
         // The member that the request names and the day it asks about, or the Error that answers the request.
@@ -103,13 +103,13 @@ namespace Stubs {
             string id = (string)request.Element("MemberID");
             XElement member = Members.FirstOrDefault(m => (string)m.Attribute("ID") == id);
             if (member == null) {
-                return Error(-2, id == null ? "The request names no member." : "Unknown member " + id + ".");
+                return Stand.Error(-2, id == null ? "The request names no member." : "Unknown member " + id + ".");
             }
             try {
                 date = (DateTime?)request.Element("Date") ?? date;
             }
             catch (FormatException) {
-                return Error(-4, "The request's date is not a date.");
+                return Stand.Error(-4, "The request's date is not a date.");
             }
             return member;
         }
@@ -117,14 +117,14 @@ namespace Stubs {
         static XElement Read(string userName, string password, byte[] requestXML, out XElement request) {
             request = null;
             if (!Stand.IsAccount(userName, password)) {
-                return Error(-1, "Login failed: wrong user name or password.");
+                return Stand.Error(-1, "Login failed: wrong user name or password.");
             }
             try {
                 request = XElement.Load(new MemoryStream(requestXML ?? new byte[0]));
                 return null;
             }
             catch (XmlException) {
-                return Error(-4, "The request XML can't be read.");
+                return Stand.Error(-4, "The request XML can't be read.");
             }
         }
 
@@ -135,10 +135,6 @@ namespace Stubs {
         static XElement Eligibility(XElement member, DateTime date) {
             return new XElement("Eligibility", new XAttribute("MemberID", (string)member.Attribute("ID")), member.Attribute("Name"),
                 member.Attribute("Payer"), new XAttribute("Date", date.ToString("yyyy-MM-dd")), new XAttribute("Eligible", IsEligible(member, date)));
-        }
-
-        static XElement Error(int code, string message) {
-            return new XElement("Error", new XAttribute("Code", code), new XAttribute("Message", message));
         }
     }
 }

@@ -66,7 +66,7 @@ namespace Stubs {
                 foreach (XElement code in Read(XMLItemsContent).Descendants("Code")) {
                     XElement item = Data.Element("ServiceItems").Elements().FirstOrDefault(i => (string)i.Attribute("Code") == (string)code);
                     if (item == null) {
-                        errors.Add(Error(-2, "Unknown item code " + (string)code + "."));
+                        errors.Add(Stand.Error(-2, "Unknown item code " + (string)code + "."));
                     }
                     else {
                         answer.Add(item);
@@ -86,7 +86,7 @@ namespace Stubs {
             foreach (XElement card in cards) {
                 XElement beneficiary = Beneficiary((string)card, (string)card.Parent.Element("BeneficiaryPin"));
                 if (beneficiary == null) {
-                    errors.Add(Error(-2, "Unknown card number " + (string)card + " or wrong PIN."));
+                    errors.Add(Stand.Error(-2, "Unknown card number " + (string)card + " or wrong PIN."));
                 }
                 else {
                     answer.Add(Eligibility(beneficiary, date));

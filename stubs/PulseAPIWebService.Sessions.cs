@@ -29,7 +29,7 @@ namespace Stubs {
         [WebMethod]
         public byte[] Login(string UserName, string Password) {
             if (!Stand.IsAccount(UserName, Password)) {
-                return Stand.Bytes(Error(-1, "Login failed: wrong user name or password."));
+                return Stand.Bytes(Stand.Error(-1, "Login failed: wrong user name or password."));
             }
             string session = Guid.NewGuid().ToString("N");
             long user = long.Parse(Stand.Setting("UserId"));
@@ -53,13 +53,13 @@ namespace Stubs {
             XElement errors = new XElement("Errors");
             int claims = 0;
             if (file.Length > MaxFileSize) {
-                errors.Add(Error(-6, "The file is " + file.Length + " bytes, over the limit of " + MaxFileSize + "."));
+                errors.Add(Stand.Error(-6, "The file is " + file.Length + " bytes, over the limit of " + MaxFileSize + "."));
             }
             try {
                 claims = Read(file).Descendants("Claim").Count();
             }
             catch (XmlException e) {
-                errors.Add(Error(-4, "The file is not XML: " + e.Message));
+                errors.Add(Stand.Error(-4, "The file is not XML: " + e.Message));
             }
             lock (Gate) {
                 string reference = "EB-" + (EBills.Count + 1);

@@ -241,10 +241,10 @@ namespace Stubs {
                 }
             }
             catch (Refusal refusal) {
-                errors.Add(Error(refusal.Code, refusal.Message));
+                errors.Add(Stand.Error(refusal.Code, refusal.Message));
             }
             catch (Exception e) when (e is XmlException || e is FormatException) {
-                errors.Add(Error(-4, e.Message));
+                errors.Add(Stand.Error(-4, e.Message));
             }
             errorsList = errors.HasElements ? Stand.Bytes(errors) : null;
             return errors.HasElements ? (int)errors.Element("Error").Attribute("Code") : 0;
@@ -271,12 +271,8 @@ namespace Stubs {
                 new XAttribute("ItemCount", claim.Elements("Item").Count()), new XAttribute("Total", Total(claim)));
         }
 
-        static XElement Error(int code, string message) {
-            return new XElement("Error", new XAttribute("Code", code), new XAttribute("Message", message));
-        }
-
         static XElement Errors(int code, string message) {
-            return new XElement("Errors", Error(code, message));
+            return new XElement("Errors", Stand.Error(code, message));
         }
 
         static object Value(object value) {
