@@ -74,7 +74,7 @@ namespace Stubs {
         [WebMethod]
         public int ClaimInquiry(string UserName, string Password, string ClaimReference, ref byte[] ErrorsListXMLContent, ref byte[] XMLClaimResponseContent) {
             return Answer(UserName, Password, ref ErrorsListXMLContent, ref XMLClaimResponseContent, errors => {
-                XElement claim = Claim(ClaimReference);
+                XElement claim = new XElement(Claim(ClaimReference));
                 claim.SetAttributeValue("Total", Total(claim));
                 return claim;
             });
