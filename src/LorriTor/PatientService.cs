@@ -19,12 +19,6 @@ namespace LorriTor {
         
         private System.Threading.SendOrPostCallback PatientDetailsbyAsterIDClinicOperationCompleted;
         
-        private PatientDetailsCompletedEventHandler PatientDetailsCompletedEvent;
-        
-        private PatientDetailsbyAsterIDCompletedEventHandler PatientDetailsbyAsterIDCompletedEvent;
-        
-        private PatientDetailsbyAsterIDClinicCompletedEventHandler PatientDetailsbyAsterIDClinicCompletedEvent;
-        
         public PatientService() {
             string urlSetting = System.Configuration.ConfigurationManager.AppSettings["LorriTor.PatientService"];
             if ((urlSetting != null)) {
@@ -35,80 +29,11 @@ namespace LorriTor {
             }
         }
         
-        public event PatientDetailsCompletedEventHandler PatientDetailsCompleted {
-            add {
-                PatientDetailsCompletedEventHandler PatientDetailsCompletedEventHandler;
-                PatientDetailsCompletedEventHandler = this.PatientDetailsCompletedEvent;
-                PatientDetailsCompletedEventHandler original;
-                do {
-                    original = PatientDetailsCompletedEventHandler;
-                    PatientDetailsCompletedEventHandler updated = ((PatientDetailsCompletedEventHandler)(System.Delegate.Combine(original, value)));
-                    PatientDetailsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PatientDetailsCompletedEvent, updated, original);
-                }
-                while ((PatientDetailsCompletedEventHandler != original));
-            }
-            remove {
-                PatientDetailsCompletedEventHandler PatientDetailsCompletedEventHandler;
-                PatientDetailsCompletedEventHandler = this.PatientDetailsCompletedEvent;
-                PatientDetailsCompletedEventHandler original;
-                do {
-                    original = PatientDetailsCompletedEventHandler;
-                    PatientDetailsCompletedEventHandler updated = ((PatientDetailsCompletedEventHandler)(System.Delegate.Remove(original, value)));
-                    PatientDetailsCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PatientDetailsCompletedEvent, updated, original);
-                }
-                while ((PatientDetailsCompletedEventHandler != original));
-            }
-        }
+        public event PatientDetailsCompletedEventHandler PatientDetailsCompleted;
         
-        public event PatientDetailsbyAsterIDCompletedEventHandler PatientDetailsbyAsterIDCompleted {
-            add {
-                PatientDetailsbyAsterIDCompletedEventHandler PatientDetailsbyAsterIDCompletedEventHandler;
-                PatientDetailsbyAsterIDCompletedEventHandler = this.PatientDetailsbyAsterIDCompletedEvent;
-                PatientDetailsbyAsterIDCompletedEventHandler original;
-                do {
-                    original = PatientDetailsbyAsterIDCompletedEventHandler;
-                    PatientDetailsbyAsterIDCompletedEventHandler updated = ((PatientDetailsbyAsterIDCompletedEventHandler)(System.Delegate.Combine(original, value)));
-                    PatientDetailsbyAsterIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PatientDetailsbyAsterIDCompletedEvent, updated, original);
-                }
-                while ((PatientDetailsbyAsterIDCompletedEventHandler != original));
-            }
-            remove {
-                PatientDetailsbyAsterIDCompletedEventHandler PatientDetailsbyAsterIDCompletedEventHandler;
-                PatientDetailsbyAsterIDCompletedEventHandler = this.PatientDetailsbyAsterIDCompletedEvent;
-                PatientDetailsbyAsterIDCompletedEventHandler original;
-                do {
-                    original = PatientDetailsbyAsterIDCompletedEventHandler;
-                    PatientDetailsbyAsterIDCompletedEventHandler updated = ((PatientDetailsbyAsterIDCompletedEventHandler)(System.Delegate.Remove(original, value)));
-                    PatientDetailsbyAsterIDCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PatientDetailsbyAsterIDCompletedEvent, updated, original);
-                }
-                while ((PatientDetailsbyAsterIDCompletedEventHandler != original));
-            }
-        }
+        public event PatientDetailsbyAsterIDCompletedEventHandler PatientDetailsbyAsterIDCompleted;
         
-        public event PatientDetailsbyAsterIDClinicCompletedEventHandler PatientDetailsbyAsterIDClinicCompleted {
-            add {
-                PatientDetailsbyAsterIDClinicCompletedEventHandler PatientDetailsbyAsterIDClinicCompletedEventHandler;
-                PatientDetailsbyAsterIDClinicCompletedEventHandler = this.PatientDetailsbyAsterIDClinicCompletedEvent;
-                PatientDetailsbyAsterIDClinicCompletedEventHandler original;
-                do {
-                    original = PatientDetailsbyAsterIDClinicCompletedEventHandler;
-                    PatientDetailsbyAsterIDClinicCompletedEventHandler updated = ((PatientDetailsbyAsterIDClinicCompletedEventHandler)(System.Delegate.Combine(original, value)));
-                    PatientDetailsbyAsterIDClinicCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PatientDetailsbyAsterIDClinicCompletedEvent, updated, original);
-                }
-                while ((PatientDetailsbyAsterIDClinicCompletedEventHandler != original));
-            }
-            remove {
-                PatientDetailsbyAsterIDClinicCompletedEventHandler PatientDetailsbyAsterIDClinicCompletedEventHandler;
-                PatientDetailsbyAsterIDClinicCompletedEventHandler = this.PatientDetailsbyAsterIDClinicCompletedEvent;
-                PatientDetailsbyAsterIDClinicCompletedEventHandler original;
-                do {
-                    original = PatientDetailsbyAsterIDClinicCompletedEventHandler;
-                    PatientDetailsbyAsterIDClinicCompletedEventHandler updated = ((PatientDetailsbyAsterIDClinicCompletedEventHandler)(System.Delegate.Remove(original, value)));
-                    PatientDetailsbyAsterIDClinicCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PatientDetailsbyAsterIDClinicCompletedEvent, updated, original);
-                }
-                while ((PatientDetailsbyAsterIDClinicCompletedEventHandler != original));
-            }
-        }
+        public event PatientDetailsbyAsterIDClinicCompletedEventHandler PatientDetailsbyAsterIDClinicCompleted;
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PatientDetails", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public RensaviaPatientDetails PatientDetails(string Clinic, string RegNo) {
@@ -143,9 +68,9 @@ namespace LorriTor {
         }
         
         private void OnPatientDetailsOperationCompleted(object arg) {
-            if ((this.PatientDetailsCompletedEvent != null)) {
+            if ((this.PatientDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PatientDetailsCompletedEvent(this, new PatientDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PatientDetailsCompleted(this, new PatientDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,9 +104,9 @@ namespace LorriTor {
         }
         
         private void OnPatientDetailsbyAsterIDOperationCompleted(object arg) {
-            if ((this.PatientDetailsbyAsterIDCompletedEvent != null)) {
+            if ((this.PatientDetailsbyAsterIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PatientDetailsbyAsterIDCompletedEvent(this, new PatientDetailsbyAsterIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PatientDetailsbyAsterIDCompleted(this, new PatientDetailsbyAsterIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,9 +143,9 @@ namespace LorriTor {
         }
         
         private void OnPatientDetailsbyAsterIDClinicOperationCompleted(object arg) {
-            if ((this.PatientDetailsbyAsterIDClinicCompletedEvent != null)) {
+            if ((this.PatientDetailsbyAsterIDClinicCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PatientDetailsbyAsterIDClinicCompletedEvent(this, new PatientDetailsbyAsterIDClinicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PatientDetailsbyAsterIDClinicCompleted(this, new PatientDetailsbyAsterIDClinicCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
