@@ -21,14 +21,6 @@ namespace ValidationServiceMednet {
         
         private System.Threading.SendOrPostCallback PriorRequestStatusOperationCompleted;
         
-        private CheckEligibilityCompletedEventHandler CheckEligibilityCompletedEvent;
-        
-        private CheckEligibility2CompletedEventHandler CheckEligibility2CompletedEvent;
-        
-        private PriorAuthorizationCompletedEventHandler PriorAuthorizationCompletedEvent;
-        
-        private PriorRequestStatusCompletedEventHandler PriorRequestStatusCompletedEvent;
-        
         public MednetAPIWebService() {
             string urlSetting = System.Configuration.ConfigurationManager.AppSettings["ValidationServiceMednet.item"];
             if ((urlSetting != null)) {
@@ -39,105 +31,13 @@ namespace ValidationServiceMednet {
             }
         }
         
-        public event CheckEligibilityCompletedEventHandler CheckEligibilityCompleted {
-            add {
-                CheckEligibilityCompletedEventHandler CheckEligibilityCompletedEventHandler;
-                CheckEligibilityCompletedEventHandler = this.CheckEligibilityCompletedEvent;
-                CheckEligibilityCompletedEventHandler original;
-                do {
-                    original = CheckEligibilityCompletedEventHandler;
-                    CheckEligibilityCompletedEventHandler updated = ((CheckEligibilityCompletedEventHandler)(System.Delegate.Combine(original, value)));
-                    CheckEligibilityCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.CheckEligibilityCompletedEvent, updated, original);
-                }
-                while ((CheckEligibilityCompletedEventHandler != original));
-            }
-            remove {
-                CheckEligibilityCompletedEventHandler CheckEligibilityCompletedEventHandler;
-                CheckEligibilityCompletedEventHandler = this.CheckEligibilityCompletedEvent;
-                CheckEligibilityCompletedEventHandler original;
-                do {
-                    original = CheckEligibilityCompletedEventHandler;
-                    CheckEligibilityCompletedEventHandler updated = ((CheckEligibilityCompletedEventHandler)(System.Delegate.Remove(original, value)));
-                    CheckEligibilityCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.CheckEligibilityCompletedEvent, updated, original);
-                }
-                while ((CheckEligibilityCompletedEventHandler != original));
-            }
-        }
+        public event CheckEligibilityCompletedEventHandler CheckEligibilityCompleted;
         
-        public event CheckEligibility2CompletedEventHandler CheckEligibility2Completed {
-            add {
-                CheckEligibility2CompletedEventHandler CheckEligibility2CompletedEventHandler;
-                CheckEligibility2CompletedEventHandler = this.CheckEligibility2CompletedEvent;
-                CheckEligibility2CompletedEventHandler original;
-                do {
-                    original = CheckEligibility2CompletedEventHandler;
-                    CheckEligibility2CompletedEventHandler updated = ((CheckEligibility2CompletedEventHandler)(System.Delegate.Combine(original, value)));
-                    CheckEligibility2CompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.CheckEligibility2CompletedEvent, updated, original);
-                }
-                while ((CheckEligibility2CompletedEventHandler != original));
-            }
-            remove {
-                CheckEligibility2CompletedEventHandler CheckEligibility2CompletedEventHandler;
-                CheckEligibility2CompletedEventHandler = this.CheckEligibility2CompletedEvent;
-                CheckEligibility2CompletedEventHandler original;
-                do {
-                    original = CheckEligibility2CompletedEventHandler;
-                    CheckEligibility2CompletedEventHandler updated = ((CheckEligibility2CompletedEventHandler)(System.Delegate.Remove(original, value)));
-                    CheckEligibility2CompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.CheckEligibility2CompletedEvent, updated, original);
-                }
-                while ((CheckEligibility2CompletedEventHandler != original));
-            }
-        }
+        public event CheckEligibility2CompletedEventHandler CheckEligibility2Completed;
         
-        public event PriorAuthorizationCompletedEventHandler PriorAuthorizationCompleted {
-            add {
-                PriorAuthorizationCompletedEventHandler PriorAuthorizationCompletedEventHandler;
-                PriorAuthorizationCompletedEventHandler = this.PriorAuthorizationCompletedEvent;
-                PriorAuthorizationCompletedEventHandler original;
-                do {
-                    original = PriorAuthorizationCompletedEventHandler;
-                    PriorAuthorizationCompletedEventHandler updated = ((PriorAuthorizationCompletedEventHandler)(System.Delegate.Combine(original, value)));
-                    PriorAuthorizationCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PriorAuthorizationCompletedEvent, updated, original);
-                }
-                while ((PriorAuthorizationCompletedEventHandler != original));
-            }
-            remove {
-                PriorAuthorizationCompletedEventHandler PriorAuthorizationCompletedEventHandler;
-                PriorAuthorizationCompletedEventHandler = this.PriorAuthorizationCompletedEvent;
-                PriorAuthorizationCompletedEventHandler original;
-                do {
-                    original = PriorAuthorizationCompletedEventHandler;
-                    PriorAuthorizationCompletedEventHandler updated = ((PriorAuthorizationCompletedEventHandler)(System.Delegate.Remove(original, value)));
-                    PriorAuthorizationCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PriorAuthorizationCompletedEvent, updated, original);
-                }
-                while ((PriorAuthorizationCompletedEventHandler != original));
-            }
-        }
+        public event PriorAuthorizationCompletedEventHandler PriorAuthorizationCompleted;
         
-        public event PriorRequestStatusCompletedEventHandler PriorRequestStatusCompleted {
-            add {
-                PriorRequestStatusCompletedEventHandler PriorRequestStatusCompletedEventHandler;
-                PriorRequestStatusCompletedEventHandler = this.PriorRequestStatusCompletedEvent;
-                PriorRequestStatusCompletedEventHandler original;
-                do {
-                    original = PriorRequestStatusCompletedEventHandler;
-                    PriorRequestStatusCompletedEventHandler updated = ((PriorRequestStatusCompletedEventHandler)(System.Delegate.Combine(original, value)));
-                    PriorRequestStatusCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PriorRequestStatusCompletedEvent, updated, original);
-                }
-                while ((PriorRequestStatusCompletedEventHandler != original));
-            }
-            remove {
-                PriorRequestStatusCompletedEventHandler PriorRequestStatusCompletedEventHandler;
-                PriorRequestStatusCompletedEventHandler = this.PriorRequestStatusCompletedEvent;
-                PriorRequestStatusCompletedEventHandler original;
-                do {
-                    original = PriorRequestStatusCompletedEventHandler;
-                    PriorRequestStatusCompletedEventHandler updated = ((PriorRequestStatusCompletedEventHandler)(System.Delegate.Remove(original, value)));
-                    PriorRequestStatusCompletedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PriorRequestStatusCompletedEvent, updated, original);
-                }
-                while ((PriorRequestStatusCompletedEventHandler != original));
-            }
-        }
+        public event PriorRequestStatusCompletedEventHandler PriorRequestStatusCompleted;
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:http://203.0.113.10/edi/server/#CheckEligibility", RequestNamespace="urn:MednetAPIWSDL", ResponseNamespace="urn:MednetAPIWSDL")]
         [return: System.Xml.Serialization.SoapElementAttribute("result", DataType="base64Binary")]
@@ -176,9 +76,9 @@ namespace ValidationServiceMednet {
         }
         
         private void OnCheckEligibilityOperationCompleted(object arg) {
-            if ((this.CheckEligibilityCompletedEvent != null)) {
+            if ((this.CheckEligibilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckEligibilityCompletedEvent(this, new CheckEligibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckEligibilityCompleted(this, new CheckEligibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,9 +131,9 @@ namespace ValidationServiceMednet {
         }
         
         private void OnCheckEligibility2OperationCompleted(object arg) {
-            if ((this.CheckEligibility2CompletedEvent != null)) {
+            if ((this.CheckEligibility2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckEligibility2CompletedEvent(this, new CheckEligibility2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckEligibility2Completed(this, new CheckEligibility2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -274,9 +174,9 @@ namespace ValidationServiceMednet {
         }
         
         private void OnPriorAuthorizationOperationCompleted(object arg) {
-            if ((this.PriorAuthorizationCompletedEvent != null)) {
+            if ((this.PriorAuthorizationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PriorAuthorizationCompletedEvent(this, new PriorAuthorizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PriorAuthorizationCompleted(this, new PriorAuthorizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,9 +217,9 @@ namespace ValidationServiceMednet {
         }
         
         private void OnPriorRequestStatusOperationCompleted(object arg) {
-            if ((this.PriorRequestStatusCompletedEvent != null)) {
+            if ((this.PriorRequestStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PriorRequestStatusCompletedEvent(this, new PriorRequestStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PriorRequestStatusCompleted(this, new PriorRequestStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
